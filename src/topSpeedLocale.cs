@@ -81,9 +81,9 @@ public class topSpeedLocale : MonoBehaviour {
 			
 		
 		} else {
-			// This is the fallback for unlisted languages. Its capitalization differs from the
-			// override branch above.
-			text1.text = "Top Speed";
+			// This is the fallback for unlisted languages. It matches the forced-English text of
+			// the override branch above.
+			text1.text = "Top speed";
 			
 		}
 
