@@ -18,8 +18,8 @@ public class loadingLocale : MonoBehaviour {
 
 		} else {
 		
-			// Spacing before the dots differs by language; the Japanese, French and German strings
-			// have no space before the ellipsis.
+			// Spacing before the dots differs by language; the Japanese, French, German and Korean
+			// strings have no space before the ellipsis.
 			if (Application.systemLanguage == SystemLanguage.Turkish) {
 
 				text1.text = "Yükleniyor ...";

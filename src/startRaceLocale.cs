@@ -81,7 +81,7 @@ public class startRaceLocale : MonoBehaviour {
 			
 		
 		} else {
-			// Languages outside the fifteen listed get the English caption.
+			// Languages outside the fourteen listed get the English caption.
 			text1.text = "Start Race!";
 			
 		}
